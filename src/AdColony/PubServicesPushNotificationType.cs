@@ -9,6 +9,6 @@ namespace AdColony
 		None = 0,
 		Badge = 1,
 		Sound = 2,
-		Alert = 3
+		Alert = 4
 	}
 }
